@@ -33,7 +33,7 @@ namespace Unjumbled3
         private List<char> validChars =    new List<char> {'a', 'b', 'c', 'd', 'e', 'f', 'g',
                                                             'h', 'i', 'j', 'k', 'l', 'm', 'n',
                                                             'o', 'p', 'q', 'r', 's', 't', 'u',
-                                                            'v', 'w', 'x', 'x', 'y', 'z' };
+                                                            'v', 'w', 'x', 'y', 'z' };
 
         private List<String> maskcombos = new List<string>(2000);    // Wild Card results
 
@@ -206,12 +206,11 @@ namespace Unjumbled3
                                    // set second value if there is one
                                    if (qm2 != -1)
                                    {
-                                       // Once a second '?' is seen, the outer loop stops after
-                                       // index 12 and the inner loop takes 25 down to 13. That
-                                       // gives 13 × 13 = 169 letter pairs per combination.
-                                       vc_for_end = 13; // There are only 13 "first occurances" of the wildcard
-                                       // so that the second must be backwards to prevent duplicate words coming up mulitple times into a list
-                                       for (int kk = 25; kk > 12; kk--)
+                                       // The first '?' takes every letter and the second runs backwards
+                                       // from z down to the first's letter, so each pair of letters is
+                                       // tried once, without duplicates: 26 × 27 / 2 = 351 pairs per
+                                       // combination.
+                                       for (int kk = 25; kk >= j; kk--)
                                        {
                                            t[qm2] = validChars[kk];
 
