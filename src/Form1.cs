@@ -180,7 +180,7 @@ namespace Unjumbled3
                 if ((letters.IndexOf("?") != -1)) 
                 {
                    // listAL holds combinations from this query only, since it was cleared above.
-                   if (listAL.Count > 1) // should have gone through above once at least by now with at least two entries
+                   if (listAL.Count > 0) // should have gone through above once at least by now with at least one entry
                    {
                        foreach (string s in listAL)
                        {
