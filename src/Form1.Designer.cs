@@ -185,7 +185,7 @@ namespace Unjumbled3
             this.StayOnTop.Text = "Stay on Top";
             this.toolTip1.SetToolTip(this.StayOnTop, "Keep this Program on top of others. (if possible) ");
             this.StayOnTop.UseVisualStyleBackColor = true;
-            this.StayOnTop.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.StayOnTop.CheckedChanged += new System.EventHandler(this.StayOnTop_CheckedChanged);
             // 
             // pictureBox1
             // 
@@ -232,7 +232,7 @@ namespace Unjumbled3
             this.isTransparent.TabIndex = 20;
             this.isTransparent.Text = "Opaque";
             this.isTransparent.UseVisualStyleBackColor = true;
-            this.isTransparent.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged_1);
+            this.isTransparent.CheckedChanged += new System.EventHandler(this.isTransparent_CheckedChanged);
             // 
             // groupBox1
             // 
@@ -302,7 +302,7 @@ namespace Unjumbled3
             this.ControlsCheckBox.TabIndex = 24;
             this.ControlsCheckBox.Text = "Controls";
             this.ControlsCheckBox.UseVisualStyleBackColor = true;
-            this.ControlsCheckBox.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged_2);
+            this.ControlsCheckBox.CheckedChanged += new System.EventHandler(this.ControlsCheckBox_CheckedChanged);
             // 
             // Form1
             // 

@@ -460,7 +460,7 @@ namespace Unjumbled3
             jumbledLetters.Focus();
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void StayOnTop_CheckedChanged(object sender, EventArgs e)
         {
             if (StayOnTop.Checked)
             {
@@ -576,7 +576,7 @@ namespace Unjumbled3
             }
         }
 
-        private void checkBox1_CheckedChanged_1(object sender, EventArgs e)
+        private void isTransparent_CheckedChanged(object sender, EventArgs e)
         {
             if (isTransparent.Checked)
             {
@@ -686,7 +686,7 @@ namespace Unjumbled3
             myProcess.Start();
         }
 
-        private void checkBox1_CheckedChanged_2(object sender, EventArgs e)
+        private void ControlsCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             bool flag = false;
             if (ControlsCheckBox.Checked)
