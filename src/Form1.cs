@@ -335,7 +335,6 @@ namespace Unjumbled3
                                 }
                             }
 
-                            string strPoints = points.ToString();
                             bool flag = true;
                             if (useStartsWith)
                             {
@@ -357,7 +356,7 @@ namespace Unjumbled3
                                     possibleAnswers.Text += "*# Letters " + s.Length.ToString() + "\n";
                                     curr_count = s.Length;
                                 }
-                                possibleAnswers.Text += s + "\t " + strPoints + "\n";
+                                possibleAnswers.Text += s + "\t " + points.ToString() + "\n";
                             }
                         }
                     }
@@ -417,14 +416,12 @@ namespace Unjumbled3
 
         private static IEnumerable<String> SortByLengthDesc(IEnumerable<string> e)
         {
-            var sorted = e.OrderByDescending(s => s.Length);
-            return sorted;
+            return e.OrderByDescending(s => s.Length);
         }
 
         private static IEnumerable<String> SortByLengthAsc(IEnumerable<string> e)
         {
-            var sorted = e.OrderBy(s => s.Length);
-            return sorted;
+            return e.OrderBy(s => s.Length);
         }
 
         // Show Only Anagrams
