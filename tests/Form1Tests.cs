@@ -4,12 +4,12 @@ using System.Windows.Forms;
 using Unjumbled3;
 using Xunit;
 
-// One test a job of shared/jobs.md, each on a shown Form1 driven through its controls.
-public class JobTests : IDisposable
+// Each test shows a Form1 and drives it through its controls.
+public class Form1Tests : IDisposable
 {
     private readonly Form1 form = new Form1();
 
-    public JobTests()
+    public Form1Tests()
     {
         form.Show();
     }
